@@ -4,6 +4,12 @@ using UnityEngine;
 [Serializable]
 public partial class showSaber : MonoBehaviour
 {
+    public int whatSaber;
+    public GameObject blueSaber, greenSaber, redSaber;
+    public bool vibe;
+    public AudioSource audioSource;
+    public AudioClip aClip;
+
     public showSaber()
     {
         this.whatSaber = 1;
