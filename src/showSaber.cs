@@ -64,8 +64,7 @@ public partial class showSaber : MonoBehaviour
     
     public virtual  void Update()
     {
-        var VIBRATE = true;
-        if (vibe == VIBRATE)
+        if (vibe)
         {
             // Called every frame while held, so vibration keeps restarting until release.
             Handheld.Vibrate();
