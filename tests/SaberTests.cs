@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 // One class: the tests share static state.
-public class JobTests
+public class SaberTests
 {
     [Theory]
     [InlineData("Blue")]
